@@ -1,0 +1,13 @@
+using Data.Models.Base;
+
+namespace Data.Models
+{
+    public class GlassType : IDatabaseModel
+    {
+        // PRIMARY KEY
+        public int Id { get; set; }
+
+        // SOFT DELETE
+        public bool IsActive { get; set; }
+    }
+}
