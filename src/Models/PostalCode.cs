@@ -13,7 +13,7 @@ namespace Data.Models
 
         // VALUES
         [Required(ErrorMessageResourceType = typeof(Resources.Model), ErrorMessageResourceName = "Validation_Required")]
-        [Range(20000, 99999, ErrorMessageResourceType = typeof(Resources.Model), ErrorMessageResourceName = "Validation_Check")]
+        [Range(1000, 99999, ErrorMessageResourceType = typeof(Resources.Model), ErrorMessageResourceName = "Validation_Check")]
         public int? Code { get; set; }
 
         /// <summary>

@@ -20,9 +20,11 @@ public class ValidationTests
     };
 
     [Fact]
-    public void FilledSupplierWithAddress_IsValid()
+    public void FilledEntries_AreValid()
     {
         Assert.Empty(Validate(FilledSupplier()));
+        // 06700: a capital-region code, below 20000 once its leading zero is dropped.
+        Assert.Empty(Validate(new PostalCode { Code = 6700, State = "Ciudad de México", Municipality = "Cuauhtémoc", Country = "México" }));
     }
 
     [Fact]
@@ -51,7 +53,7 @@ public class ValidationTests
     {
         var supplier = FilledSupplier();
         supplier.Email = "ventas.example.com";
-        var postalCode = new PostalCode { Code = 1000, State = "Nuevo León", Municipality = "Monterrey", Country = "México" };
+        var postalCode = new PostalCode { Code = 999, State = "Nuevo León", Municipality = "Monterrey", Country = "México" };
         var statement = new Statement { Date = DateTime.Today, Concept = 0, Total = -1 };
 
         foreach (var (model, member) in new (object, string)[] { (supplier, "Email"), (postalCode, "Code"), (statement, "Total") })
