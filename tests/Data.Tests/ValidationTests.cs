@@ -23,7 +23,7 @@ public class ValidationTests
     public void FilledEntries_AreValid()
     {
         Assert.Empty(Validate(FilledSupplier()));
-        // 06700: a capital-region code, below 20000 once its leading zero is dropped.
+        // 06700: a capital-region code, stored without its leading zero.
         Assert.Empty(Validate(new PostalCode { Code = 6700, State = "Ciudad de México", Municipality = "Cuauhtémoc", Country = "México" }));
     }
 
